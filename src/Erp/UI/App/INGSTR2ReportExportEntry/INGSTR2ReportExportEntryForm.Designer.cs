@@ -687,6 +687,7 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
         [System.STAThread]
         static void Main()
         {
+            new Ice.Lib.App.Launch { Session = new Ice.Core.Session() }.Run();
         }
 
         private Infragistics.Win.UltraWinStatusBar.UltraStatusBar baseStatusBar;

@@ -667,7 +667,7 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                         setRowMod(reportHeadView.CurrentDataRow);
                     }
                     break;
-                case "TaxRgnFilter":
+                case "TaxRgnList":
                     if (!this.TransChangeData && ea.Column.ColumnName.KeyEquals("TaxRegionCode"))
                     {
                         if (!this.LookupTaxRgn(false, ea.ProposedValue.ToString(), string.Empty))
