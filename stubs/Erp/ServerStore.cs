@@ -27,7 +27,7 @@ namespace Erp.BO
                 if (!File.Exists(path))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
-                    File.Copy(Path.Combine(Path.GetDirectoryName(typeof(ServerStore).Assembly.Location), "data", "seed.xml"), path);
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "seed.xml"), path);
                 }
                 return path;
             }

@@ -130,6 +130,30 @@ namespace Infragistics.Win.UltraWinGrid
         public new RowsCollection Rows { get; private set; }
         public UltraGridLayout DisplayLayout { get; private set; }
 
+        private HashSet<DataRow> keptSelection;
+
+        /// <summary>
+        /// Called before the bound list changes: until EndDataChange the grid selects no row on its
+        /// own (DataGridView selects the next row when the current one is removed).
+        /// </summary>
+        internal void BeginDataChange()
+        {
+            keptSelection = new HashSet<DataRow>(SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().Select(r => r.Row));
+        }
+
+        internal void EndDataChange()
+        {
+            keptSelection = null;
+        }
+
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
+        {
+            DataRowView row = rowIndex >= 0 && rowIndex < base.Rows.Count ? base.Rows[rowIndex].DataBoundItem as DataRowView : null;
+            if (keptSelection != null && selected && (row == null || !keptSelection.Contains(row.Row)))
+                return;
+            base.SetSelectedRowCore(rowIndex, selected);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert)

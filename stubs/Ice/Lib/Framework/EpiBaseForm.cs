@@ -197,7 +197,7 @@ namespace Ice.Lib.Framework
                 }
             };
             control.Enter += (s, e) => baseTrans.LastView = view;
-            control.Leave += pull;
+            control.Validated += pull;
             view.Changed += pull;
             pull(null, EventArgs.Empty);
         }
@@ -220,7 +220,9 @@ namespace Ice.Lib.Framework
             if (view == null)
                 return;
             bool syncing = false;
+            view.dataView.ListChanged += (s, e) => grid.BeginDataChange();
             grid.DataSource = view.dataView;
+            view.dataView.ListChanged += (s, e) => grid.EndDataChange();
             view.Grids.Add(grid);
             grid.Enter += (s, e) => baseTrans.LastView = view;
             grid.DataBindingComplete += (s, e) =>
