@@ -137,6 +137,7 @@ namespace INGSTR2ReportExportEntry.Tests
                 screen.Pump();
                 Assert.Equal("R1", screen.Trans.ReportID);
                 Assert.Equal("second", screen.Stored("R2")["Description"]);
+                Assert.Equal("V300", screen.Trans.vendorListView.dataView[0]["VendorID"]);
 
                 screen.Click("ClearTool");
                 screen.Tab("details");

@@ -154,7 +154,10 @@ namespace Ice.Lib.Framework
                 view.Notify(new EpiNotifyArgs(this, view.Row, notifyType));
         }
 
-        /// <summary>Moves the main view to another row as the user asks; a throwing EpiViewChanging handler keeps the row.</summary>
+        /// <summary>
+        /// Moves the main view to another row as the user asks and reads that record again; a throwing
+        /// EpiViewChanging handler keeps the row.
+        /// </summary>
         internal void ChangeMainRow(int row)
         {
             if (MainDataView == null || row == MainDataView.Row)
@@ -172,6 +175,7 @@ namespace Ice.Lib.Framework
                 return;
             }
             MainDataView.Notify(new EpiNotifyArgs(this, row, NotifyType.Initialize));
+            Refresh();
         }
 
         private bool HasChanges()
