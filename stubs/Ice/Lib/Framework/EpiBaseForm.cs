@@ -237,7 +237,6 @@ namespace Ice.Lib.Framework
             };
             MethodInvoker follow = () =>
             {
-                grid.ReadOnly = view.RowDisabled;
                 if (!view.HasRow || view.Row >= grid.Rows.Count || (grid.CurrentRow != null && grid.CurrentRow.Index == view.Row))
                     return;
                 DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
@@ -257,6 +256,7 @@ namespace Ice.Lib.Framework
             };
             view.Changed += (s, e) =>
             {
+                grid.ReadOnly = view.RowDisabled;
                 if (grid.IsHandleCreated)
                     grid.BeginInvoke(follow);
             };
