@@ -174,7 +174,7 @@ namespace Ice.Lib.Framework
                 MainDataView.Notify(new EpiNotifyArgs(this, MainDataView.Row, NotifyType.Initialize));
                 return;
             }
-            MainDataView.Notify(new EpiNotifyArgs(this, row, NotifyType.Initialize));
+            MainDataView.Row = row;
             Refresh();
         }
 
