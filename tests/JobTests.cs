@@ -296,6 +296,11 @@ namespace INGSTR2ReportExportEntry.Tests
         {
             using (Screen screen = new Screen())
             {
+                screen.NewReport("R0");
+                screen.Tab("filters");
+                screen.Choose = table => table.Select("VendorID IN ('V100', 'V200')");
+                screen.Filters.SuppliersPanel1.btnSuppliers.PerformClick();
+                screen.Click("SaveTool");
                 screen.NewReport("R1");
                 screen.Click("GetInvoicesTool");
                 screen.Tab("invoices");
@@ -311,7 +316,12 @@ namespace INGSTR2ReportExportEntry.Tests
                 screen.Tab("details");
                 screen.Click("DeleteTool");
                 Assert.Null(screen.Stored("R1"));
-                Assert.False(screen.Trans.ReportHR);
+                Assert.Equal("R0", screen.Header["ReportID"]);
+                Assert.Equal("Some", screen.Details.txtVendors.Text);
+                Assert.Equal(2, screen.Trans.vendorListView.dataView.Count);
+                screen.Type(screen.Find<EpiTextBox>("txtDescription"), "R0 kept");
+                screen.Click("SaveTool");
+                Assert.Equal("1~2", screen.Stored("R0")["SupplierFilter"]);
             }
         }
 

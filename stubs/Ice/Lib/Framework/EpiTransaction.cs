@@ -234,7 +234,8 @@ namespace Ice.Lib.Framework
             {
                 ExceptionBox.Show(ex);
             }
-            NotifyAll();
+            // The record that becomes current is read again, as when the user switches to it.
+            Refresh();
         }
 
         /// <summary>Reads the current record again from the server.</summary>
