@@ -306,8 +306,8 @@ namespace INGSTR2ReportExportEntry.Tests
                 screen.Tab("invoices");
                 EpiUltraGrid grid = screen.Form.mainPanel1.invoicesPanel1.grdInvoices;
                 grid.Focus();
-                grid.CurrentCell = grid[0, 2];
-                grid.Rows[2].Selected = true;
+                grid.CurrentCell = grid[0, 0];
+                screen.ClickRowSelector(grid, 2);
                 grid.Rows[3].Selected = true;
                 screen.Click("DeleteTool");
                 Assert.Equal(5, screen.Trans.reportDtlView.dataView.Count);

@@ -116,6 +116,16 @@ namespace INGSTR2ReportExportEntry.Tests
             Pump();
         }
 
+        /// <summary>Clicks the row selector (the row header) of a grid row with the mouse.</summary>
+        public void ClickRowSelector(DataGridView grid, int row)
+        {
+            System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, row, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+            Pump();
+        }
+
         /// <summary>Types a value into a grid cell and commits it.</summary>
         public void TypeCell(DataGridView grid, int row, string column, string text)
         {

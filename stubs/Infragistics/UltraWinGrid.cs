@@ -154,6 +154,16 @@ namespace Infragistics.Win.UltraWinGrid
             base.SetSelectedRowCore(rowIndex, selected);
         }
 
+        /// <summary>A plain click on a row selector makes that row the active row, as a click on its cells does.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && (ModifierKeys & (Keys.Shift | Keys.Control)) == 0 && first != null)
+                CurrentCell = this[first.Index, hit.RowIndex];
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert)
