@@ -154,14 +154,21 @@ namespace Infragistics.Win.UltraWinGrid
             base.SetSelectedRowCore(rowIndex, selected);
         }
 
+        /// <summary>Makes the row the active row: its first visible cell becomes the current cell.</summary>
+        internal void ActivateRow(int rowIndex)
+        {
+            DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+            if (first != null)
+                CurrentCell = this[first.Index, rowIndex];
+        }
+
         /// <summary>A plain click on a row selector makes that row the active row, as a click on its cells does.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
             HitTestInfo hit = HitTest(e.X, e.Y);
-            DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
-            if (hit.Type == DataGridViewHitTestType.RowHeader && (ModifierKeys & (Keys.Shift | Keys.Control)) == 0 && first != null)
-                CurrentCell = this[first.Index, hit.RowIndex];
+            if (hit.Type == DataGridViewHitTestType.RowHeader && (ModifierKeys & (Keys.Shift | Keys.Control)) == 0)
+                ActivateRow(hit.RowIndex);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -239,12 +239,10 @@ namespace Ice.Lib.Framework
             {
                 if (!view.HasRow || view.Row >= grid.Rows.Count || (grid.CurrentRow != null && grid.CurrentRow.Index == view.Row))
                     return;
-                DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
                 syncing = true;
                 try
                 {
-                    if (first != null)
-                        grid.CurrentCell = grid[first.Index, view.Row];
+                    grid.ActivateRow(view.Row);
                 }
                 catch (InvalidOperationException)
                 {
