@@ -105,7 +105,8 @@ namespace INGSTR2ReportExportEntry.Tests
                 screen.Filters.SuppliersPanel1.btnSuppliers.PerformClick();
                 screen.Click("SaveTool");
                 Assert.Single(screen.Messages);
-                Assert.Equal("", screen.Stored("R2")["SupplierFilter"]);
+                Assert.Null(screen.Stored("R2"));
+                Assert.Equal("A", screen.Header["RowMod"]);
             }
         }
 

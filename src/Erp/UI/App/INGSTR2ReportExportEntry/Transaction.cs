@@ -447,7 +447,10 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
             // PreSave runs only when there are changes, so an unchanged record causes no prompt.
             if (adapter.INGSTR2ReportExportData.HasChanges())
             {
-                PreSave();
+                if (!PreSave())
+                {
+                    return false;
+                }
             }
             return base.Update();
         }
@@ -564,17 +567,17 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
         }        /// <summary>
         /// Prepare before update
         /// </summary>
-        public void PreSave()
+        public bool PreSave()
         {
             string taxTypeFilter = string.Empty;
             string taxLiabilityFilter = string.Empty;
             string buyerFilter = string.Empty;
 
-            // If the user declines the confirmation, the filters are left unwritten, but Update
-            // still goes on to call base.Update.
+            // If the user declines the confirmation, the filters are left unwritten and Update
+            // stops before base.Update.
             if (!CheckBeforeCreate())
             {
-                return;
+                return false;
             }
 
             // The lists are stored as delimited strings. Suppliers are stored by VendorNum, while
@@ -594,6 +597,7 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                 reportHeadView.dataView[reportHeadView.Row]["SupplierFilter"] = buyerFilter;
                 TranEndEdit(reportHeadView.dataView[reportHeadView.Row]);
             }
+            return true;
         }
 
         /// <summary>
