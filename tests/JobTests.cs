@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Erp.UI.App.INGSTR2ReportExportEntry;
 using Ice.Lib.Framework;
 using Xunit;
@@ -323,6 +324,19 @@ namespace INGSTR2ReportExportEntry.Tests
                 screen.Type(screen.Find<EpiTextBox>("txtDescription"), "R0 kept");
                 screen.Click("SaveTool");
                 Assert.Equal("1~2", screen.Stored("R0")["SupplierFilter"]);
+
+                // Another session submits R0: the server refuses the line delete once, and the lines stay.
+                screen.Click("GetInvoicesTool");
+                XDocument file = XDocument.Load(screen.DataFile);
+                file.Root.Elements("INGSTR2ReportExport").Single(e => (string)e.Element("ReportID") == "R0").SetElementValue("IsSubmitted", true);
+                file.Save(screen.DataFile);
+                screen.Messages.Clear();
+                screen.Tab("invoices");
+                grid.Focus();
+                screen.ClickRowSelector(grid, 0);
+                screen.Click("DeleteTool");
+                Assert.Single(screen.Messages);
+                Assert.Equal(4, screen.Trans.reportDtlView.dataView.Count);
             }
         }
 

@@ -301,8 +301,8 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                             //. DELETE THE SELECTED ARRAY ======================================
 
                             bool first = false;
-                            // The loop ends only when the selection is empty, so every delete must
-                            // remove its row from SelectedRows.
+                            // The loop ends when the selection is empty, or when a delete fails and
+                            // its row stays in SelectedRows.
                             while (LastView.SelectedRows.Count > 0)
                             {
                                 System.Data.DataRow dataRow = null;
@@ -330,7 +330,10 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                                 {
                                     dataRow = LastView.SelectedRows[0].Row;
                                 }
-                                delete(dataRow);
+                                if (!delete(dataRow))
+                                {
+                                    break;
+                                }
                             }
                             Refresh();
                             // Keep the restored position inside the shrunken view. For example,
@@ -362,7 +365,7 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
         //. We need to allow for
         //. more then one records to be selected.
         //.
-        private void delete(System.Data.DataRow row)
+        private bool delete(System.Data.DataRow row)
         {
             if (row != null)
             {
@@ -385,9 +388,11 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                         // After a failed delete, the view is reinitialised so the display matches
                         // the data again.
                         this.LastView.Notify(new EpiNotifyArgs(this, this.LastView.Row, EpiTransaction.NotifyType.Initialize));
+                        return false;
                     }
                 }
             }
+            return true;
         }
 
 
