@@ -334,7 +334,7 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
             this.cboInvNumSource.EpiBinding = "INGSTR2ReportExport.InvNumSource";
             this.cboInvNumSource.EpiFieldName = "InvNumSource";
             this.cboInvNumSource.EpiGuid = "c1ca2306-43ee-4d66-a56a-c2c9d77c3d2e";
-            this.cboInvNumSource.EpiLabel = "lblInvNumSrc";
+            this.cboInvNumSource.EpiLabel = "lblInvNumSource";
             this.cboInvNumSource.EpiTableName = "INGSTR2ReportExport";
             this.cboInvNumSource.Location = new System.Drawing.Point(526, 46);
             this.cboInvNumSource.Name = "cboInvNumSource";
