@@ -282,21 +282,21 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                             // Remember where the cursor was so it can be put back near the same
                             // place after the rows are removed.
                             int rowPosition = LastView.Row;
-                            Infragistics.Win.UltraWinGrid.UltraGridRow lastgridRow = null;
+                            Infragistics.Win.UltraWinGrid.UltraGridRow selectedGridRow = null;
                             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow gridRow in UInvoices.Rows)
                             {
                                 if (gridRow.Selected)
                                 {
-                                    lastgridRow = gridRow;
+                                    selectedGridRow = gridRow;
                                     break;
                                 }
                             }
 
-                            if (lastgridRow != null)
+                            if (selectedGridRow != null)
                             {
                                 // A selected grid row takes priority over the view's current row
                                 // when choosing where to reposition.
-                                rowPosition = lastgridRow.Index;
+                                rowPosition = selectedGridRow.Index;
                             }
                             //. DELETE THE SELECTED ARRAY ======================================
 
@@ -576,7 +576,7 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
         {
             string taxTypeFilter = string.Empty;
             string taxLiabilityFilter = string.Empty;
-            string buyerFilter = string.Empty;
+            string supplierFilter = string.Empty;
 
             // If the user declines the confirmation, the filters are left unwritten and Update
             // stops before base.Update.
@@ -589,17 +589,17 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
             // users edit them by VendorID.
             taxTypeFilter = EpiReportFunctions.CreateList(dsTaxTypeList.SalesTaxList, "TaxCode");
             taxLiabilityFilter = EpiReportFunctions.CreateList(dsTaxRegionList.TaxRgnList, "TaxRegionCode");
-            buyerFilter = EpiReportFunctions.CreateList(dsVendorList.VendorList, "VendorNum");
+            supplierFilter = EpiReportFunctions.CreateList(dsVendorList.VendorList, "VendorNum");
             // The header is written back only when a filter string differs, so an unchanged record
             // is not marked as edited.
             if (reportHeadView.dataView[reportHeadView.Row]["TaxTypeFilter"].ToString().KeyEquals(taxTypeFilter) == false ||
                 reportHeadView.dataView[reportHeadView.Row]["TaxLiabilityFilter"].ToString().KeyEquals(taxLiabilityFilter) == false ||
-                reportHeadView.dataView[reportHeadView.Row]["SupplierFilter"].ToString().KeyEquals(buyerFilter) == false)
+                reportHeadView.dataView[reportHeadView.Row]["SupplierFilter"].ToString().KeyEquals(supplierFilter) == false)
             {
                 TranBeginEdit();
                 reportHeadView.dataView[reportHeadView.Row]["TaxTypeFilter"] = taxTypeFilter;
                 reportHeadView.dataView[reportHeadView.Row]["TaxLiabilityFilter"] = taxLiabilityFilter;
-                reportHeadView.dataView[reportHeadView.Row]["SupplierFilter"] = buyerFilter;
+                reportHeadView.dataView[reportHeadView.Row]["SupplierFilter"] = supplierFilter;
                 TranEndEdit(reportHeadView.dataView[reportHeadView.Row]);
             }
             return true;
@@ -768,20 +768,20 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
                 var dynamicCriteria = new DynamicCriteriaDefinition(dynamicRptCriteriaSetDefinition, promptDefinitions, Enumerable.Empty<DynamicCriteriaFilterDefinition>());
 
                 DynamicCriteriaDataSet ds = new DynamicCriteriaDataSet();
-                DynamicCriteriaDataSet.DynamicCriteriaParamRow DynamicCriteriaParamRow = ds.DynamicCriteriaParam.NewDynamicCriteriaParamRow();
-                ds.DynamicCriteriaParam.AddDynamicCriteriaParamRow(DynamicCriteriaParamRow);
-                DynamicCriteriaParamRow.ReportID = reportID;
+                DynamicCriteriaDataSet.DynamicCriteriaParamRow dynamicCriteriaParamRow = ds.DynamicCriteriaParam.NewDynamicCriteriaParamRow();
+                ds.DynamicCriteriaParam.AddDynamicCriteriaParamRow(dynamicCriteriaParamRow);
+                dynamicCriteriaParamRow.ReportID = reportID;
                 // The report is rendered as an Excel workbook.
-                DynamicCriteriaParamRow.SSRSRenderFormat = "Excel";
+                dynamicCriteriaParamRow.SSRSRenderFormat = "Excel";
 
                 string xml = UICriteriaXmlBuilder.Build(dynamicCriteria);
 
-                DynamicCriteriaParamRow.UserCriteria = xml;
-                LaunchFormOptions laucnhFormOptions = new LaunchFormOptions();
-                laucnhFormOptions.ValueIn = ds;
+                dynamicCriteriaParamRow.UserCriteria = xml;
+                LaunchFormOptions launchFormOptions = new LaunchFormOptions();
+                launchFormOptions.ValueIn = ds;
                 // The form is modal, so Refresh runs only after the report form closes.
-                laucnhFormOptions.IsModal = true;
-                ProcessCaller.LaunchForm(this, "PR000431", laucnhFormOptions);
+                launchFormOptions.IsModal = true;
+                ProcessCaller.LaunchForm(this, "PR000431", launchFormOptions);
 
                 Refresh();
             }
@@ -796,8 +796,8 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
             if (this.Update())
             {
                 // The submit state is changed by the header's SysRowID, not by ReportID.
-                Guid taxReportID = (Guid)reportHeadView.dataView[reportHeadView.Row]["SysRowID"];
-                adapter.ChangeSubmit(taxReportID, isSubmitted);
+                Guid sysRowID = (Guid)reportHeadView.dataView[reportHeadView.Row]["SysRowID"];
+                adapter.ChangeSubmit(sysRowID, isSubmitted);
                 this.Refresh();
             }
         }
