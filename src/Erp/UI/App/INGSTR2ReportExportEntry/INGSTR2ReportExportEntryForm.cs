@@ -328,26 +328,24 @@ namespace Erp.UI.App.INGSTR2ReportExportEntry
         protected override void OnFormLoad()
         {
             //Create the images for the action menu tools.
-            System.Drawing.Image CustomizeImage = EpiUIImages.GetImage("ExternalProcess");
             // The large and small appearances share the same Appearance object, so a change to one
             // also changes the other.
             Infragistics.Win.Appearance ExportActionImageAppearance = new Infragistics.Win.Appearance();
-            ExportActionImageAppearance.Image=CustomizeImage; 
+            ExportActionImageAppearance.Image = EpiUIImages.GetImage("ExternalProcess");
 
-            System.Drawing.Image CustomizeImage2 = EpiUIImages.GetImage("InternalAction");
-            Infragistics.Win.Appearance CustomizeActionImageAppearance = new Infragistics.Win.Appearance();
-            CustomizeActionImageAppearance.Image = CustomizeImage2;
+            Infragistics.Win.Appearance InternalActionImageAppearance = new Infragistics.Win.Appearance();
+            InternalActionImageAppearance.Image = EpiUIImages.GetImage("InternalAction");
             
             //Set the appropriate Image button for the button or menu tool item
             this.baseToolbarsManager.Tools["GenerateTool"].SharedProps.AppearancesLarge.Appearance = ExportActionImageAppearance;
             this.baseToolbarsManager.Tools["GenerateTool"].SharedProps.AppearancesSmall.Appearance = ExportActionImageAppearance;
             // GetInvoices, Submit and Reset share one image. Generate gets a different one.
-            this.baseToolbarsManager.Tools["GetInvoicesTool"].SharedProps.AppearancesLarge.Appearance = CustomizeActionImageAppearance;
-            this.baseToolbarsManager.Tools["GetInvoicesTool"].SharedProps.AppearancesSmall.Appearance = CustomizeActionImageAppearance;
-            this.baseToolbarsManager.Tools["SubmitTool"].SharedProps.AppearancesLarge.Appearance = CustomizeActionImageAppearance;
-            this.baseToolbarsManager.Tools["SubmitTool"].SharedProps.AppearancesSmall.Appearance = CustomizeActionImageAppearance;
-            this.baseToolbarsManager.Tools["ResetTool"].SharedProps.AppearancesLarge.Appearance = CustomizeActionImageAppearance;
-            this.baseToolbarsManager.Tools["ResetTool"].SharedProps.AppearancesSmall.Appearance = CustomizeActionImageAppearance;
+            this.baseToolbarsManager.Tools["GetInvoicesTool"].SharedProps.AppearancesLarge.Appearance = InternalActionImageAppearance;
+            this.baseToolbarsManager.Tools["GetInvoicesTool"].SharedProps.AppearancesSmall.Appearance = InternalActionImageAppearance;
+            this.baseToolbarsManager.Tools["SubmitTool"].SharedProps.AppearancesLarge.Appearance = InternalActionImageAppearance;
+            this.baseToolbarsManager.Tools["SubmitTool"].SharedProps.AppearancesSmall.Appearance = InternalActionImageAppearance;
+            this.baseToolbarsManager.Tools["ResetTool"].SharedProps.AppearancesLarge.Appearance = InternalActionImageAppearance;
+            this.baseToolbarsManager.Tools["ResetTool"].SharedProps.AppearancesSmall.Appearance = InternalActionImageAppearance;
             base.OnFormLoad();
         }
 
